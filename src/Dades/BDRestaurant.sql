@@ -1,0 +1,11 @@
+CREATE TABLE [dbo].[Client_Registrat] ([DNI] Int NOT NULL PRIMARY KEY, [nom] NVarChar(50) NOT NULL, [cognom1] NVarChar(50) NOT NULL, [cognom2] NVarChar(50), [telefon] Int NOT NULL, [email] NVarChar(50) NOT NULL, [contrasenya] NVarChar(50));
+CREATE TABLE [dbo].[Comandes] ([taula] Int NOT NULL PRIMARY KEY, [comensals] Int NOT NULL, [cambrer] Int NOT NULL, [hora] NVarChar(50) NOT NULL);
+CREATE TABLE [dbo].[Consumicio_Seccio_Menu] ([nomMenu] NVarChar(50) NOT NULL, [nomSeccio] NVarChar(50) NOT NULL, [nomConsumicioCatala] NVarChar(50) NOT NULL, PRIMARY KEY ([nomMenu], [nomSeccio], [nomConsumicioCatala]));
+CREATE TABLE [dbo].[Consumicions] ([nomConsumicioCatala] NVarChar(50) NOT NULL PRIMARY KEY, [nomConsumicioCastella] NVarChar(50), [nomConsumicioAngles] NVarChar(50), [minComensals] Int NOT NULL, [preu] Float NOT NULL, [nomSeccio] NVarChar(50) NOT NULL, [descripcio] Text);
+CREATE TABLE [dbo].[Cuiners] ([DNI] Int NOT NULL PRIMARY KEY, [contrasenya] NVarChar(50) NOT NULL);
+CREATE TABLE [dbo].[Menus] ([nomMenu] NVarChar(50) NOT NULL PRIMARY KEY, [preu] Float NOT NULL, [incIva] Bit NOT NULL, [incBeguda] Bit NOT NULL, [minComensals] Int NOT NULL, [descripcio] NVarChar(50));
+CREATE TABLE [dbo].[Oferta_Client] ([idOferta] NVarChar(50) NOT NULL, [DNI] Int NOT NULL, PRIMARY KEY ([idOferta], [DNI]));
+CREATE TABLE [dbo].[Reserves] ([idReserva] Int NOT NULL IDENTITY PRIMARY KEY, [data] Date NOT NULL, [numComensals] Int NOT NULL, [comentaris] Text, [DNIClient] Int NOT NULL, [hora] Time NOT NULL);
+CREATE TABLE [dbo].[Seccions] ([nomSeccio] NVarChar(50) NOT NULL PRIMARY KEY);
+CREATE TABLE [dbo].[Consumicio_Comanda] ([idComanda] Int NOT NULL, [comConsumicioCatala] NVarChar(50) NOT NULL, [quantitat] Int, [quantitatServida] Int, PRIMARY KEY ([idComanda], [comConsumicioCatala]));
+CREATE TABLE [dbo].[Cambrers] ([DNI] Int NOT NULL PRIMARY KEY, [contrasenya] NVarChar(50) NOT NULL);
