@@ -13,12 +13,13 @@ namespace Example
 	{
 		public static void Main()
 		{
-			string file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "example.db");
+			string folder = AppDomain.CurrentDomain.BaseDirectory;
+			string file = Path.Combine(folder, "example.db");
 			File.Delete(file);
 			SqlServerStandIn connection = new SqlServerStandIn(file);
 			DataContext schema = new DataContext(connection);
-			schema.ExecuteCommand(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Dades/BDRestaurant.sql")));
-			schema.ExecuteCommand(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "WpfApplication1/Rezultati.sql")));
+			schema.ExecuteCommand(File.ReadAllText(Path.Combine(folder, "Dades/BDRestaurant.sql")));
+			schema.ExecuteCommand(File.ReadAllText(Path.Combine(folder, "WpfApplication1/Rezultati.sql")));
 
 			Dades.DataClassesDataContext restaurant = new Dades.DataClassesDataContext(connection);
 			restaurant.Seccions.InsertOnSubmit(new Seccions { nomSeccio = "Primers" });

@@ -150,9 +150,9 @@ namespace Stubs
 				return sql.Replace("Int NOT NULL IDENTITY", "INTEGER NOT NULL");
 			}
 
-			private void PassOn(string sql)
+			private void PassOn()
 			{
-				this.command.CommandText = ToSqlite(sql);
+				this.command.CommandText = ToSqlite(this.CommandText);
 				this.command.Transaction = (this.transaction == null) ? null : this.transaction.Inner;
 			}
 
@@ -230,19 +230,19 @@ namespace Stubs
 
 			protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior)
 			{
-				this.PassOn(this.CommandText);
+				this.PassOn();
 				return new StandInReader(this.command.ExecuteReader(behavior));
 			}
 
 			public override int ExecuteNonQuery()
 			{
-				this.PassOn(this.CommandText);
+				this.PassOn();
 				return this.command.ExecuteNonQuery();
 			}
 
 			public override object ExecuteScalar()
 			{
-				this.PassOn(this.CommandText);
+				this.PassOn();
 				return this.command.ExecuteScalar();
 			}
 
