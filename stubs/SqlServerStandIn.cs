@@ -146,7 +146,7 @@ namespace Stubs
 			{
 				sql = sql.Replace("[dbo].", "");
 				sql = Regex.Replace(sql, @"^SELECT TOP \((.+?)\) (.*)$", "SELECT $2 LIMIT $1", RegexOptions.Singleline);
-				sql = Regex.Replace(sql, @"SELECT CONVERT\(Int,SCOPE_IDENTITY\(\)\)", ";SELECT last_insert_rowid()");
+				sql = sql.Replace("SELECT CONVERT(Int,SCOPE_IDENTITY())", ";SELECT last_insert_rowid()");
 				return sql.Replace("Int NOT NULL IDENTITY", "INTEGER NOT NULL");
 			}
 
