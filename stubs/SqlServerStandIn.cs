@@ -16,7 +16,7 @@ namespace Stubs
 
 		public SqlServerStandIn(string file)
 		{
-			this.connection = new SqliteConnection("Data Source=" + file);
+			this.connection = new SqliteConnection("Data Source=" + file + ";MultipleActiveResultSets=True");
 		}
 
 		public override string ConnectionString
@@ -147,7 +147,7 @@ namespace Stubs
 				sql = sql.Replace("[dbo].", "");
 				sql = Regex.Replace(sql, @"^SELECT TOP \((.+?)\) (.*)$", "SELECT $2 LIMIT $1", RegexOptions.Singleline);
 				sql = sql.Replace("SELECT CONVERT(Int,SCOPE_IDENTITY())", ";SELECT last_insert_rowid()");
-				return sql.Replace("Int NOT NULL IDENTITY", "INTEGER NOT NULL");
+				return sql.Replace("Int NOT NULL IDENTITY PRIMARY KEY", "INTEGER NOT NULL PRIMARY KEY AUTOINCREMENT");
 			}
 
 			private void PassOn()

@@ -26,6 +26,10 @@ namespace BackEnd.Tests
 			Assert.Equal(new[] { 1, 2 }, new[] { first.ID, second.ID });
 
 			DataClassesDataContext read = new DataClassesDataContext(connection);
+			foreach (Utakmica stored in read.Utakmicas)
+			{
+				Assert.Equal("Sloga v Jedinstvo", stored.Ekipa.Naziv + " v " + stored.Ekipa1.Naziv);
+			}
 			Ekipa readHome = read.Ekipas.First(e => e.ID == 1);
 			Assert.Equal(2, readHome.Gols.Count);
 			Assert.Equal("Marko", readHome.Igracs.Single().Ime);
