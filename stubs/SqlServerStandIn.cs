@@ -145,7 +145,15 @@ namespace Stubs
 			private static string ToSqlite(string sql)
 			{
 				sql = sql.Replace("[dbo].", "");
-				sql = Regex.Replace(sql, @"^SELECT TOP \((.+?)\) (.*)$", "SELECT $2 LIMIT $1", RegexOptions.Singleline);
+				for (Match top = Regex.Match(sql, @"SELECT TOP \((.+?)\) "); top.Success; top = Regex.Match(sql, @"SELECT TOP \((.+?)\) "))
+				{
+					int end = top.Index + top.Length;
+					for (int depth = 0; end < sql.Length && (depth > 0 || sql[end] != ')'); end++)
+					{
+						depth += (sql[end] == '(') ? 1 : (sql[end] == ')') ? -1 : 0;
+					}
+					sql = sql.Insert(end, " LIMIT " + top.Groups[1].Value).Remove(top.Index + 7, top.Length - 7);
+				}
 				sql = sql.Replace("SELECT CONVERT(Int,SCOPE_IDENTITY())", ";SELECT last_insert_rowid()");
 				return sql.Replace("Int NOT NULL IDENTITY PRIMARY KEY", "INTEGER NOT NULL PRIMARY KEY AUTOINCREMENT");
 			}

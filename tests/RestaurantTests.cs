@@ -58,6 +58,7 @@ namespace BackEnd.Tests
 			Assert.Equal(1, first.idReserva);
 			Assert.Equal(2, second.idReserva);
 
+			Assert.Equal(new[] { 2 }, new DataClassesDataContext(connection).Reserves.OrderByDescending(r => r.data).Take(1).Select(r => r.idReserva));
 			Reserves read = new DataClassesDataContext(connection).Reserves.Single(r => r.idReserva == 2);
 			Assert.Equal(new DateTime(2026, 12, 31), read.data);
 			Assert.Equal(new TimeSpan(13, 15, 0), read.hora);
