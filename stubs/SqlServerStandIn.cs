@@ -145,7 +145,8 @@ namespace Stubs
 			private static string ToSqlite(string sql)
 			{
 				sql = sql.Replace("[dbo].", "");
-				for (Match top = Regex.Match(sql, @"SELECT TOP \((.+?)\) "); top.Success; top = Regex.Match(sql, @"SELECT TOP \((.+?)\) "))
+				Match top;
+				while ((top = Regex.Match(sql, @"SELECT TOP \((.+?)\) ")).Success)
 				{
 					int end = top.Index + top.Length;
 					for (int depth = 0; end < sql.Length && (depth > 0 || sql[end] != ')'); end++)
